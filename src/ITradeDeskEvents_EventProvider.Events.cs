@@ -116,6 +116,38 @@ namespace FXCore
 			remove { remove_OnPriceSessionStatusChanged(value); }
 		}
 
+		/// <summary>
+		/// Unadvises every helper still attached, with its own cookie, and releases the connection
+		/// point; Dispose runs it too. An exception that leaves a finalizer ends the process, so
+		/// what the COM calls throw is dropped.
+		/// </summary>
+		~ITradeDeskEvents_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int nCount = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < nCount; ++index)
+					{
+						ITradeDeskEvents_SinkHelper helper = (ITradeDeskEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 	}
 
 }

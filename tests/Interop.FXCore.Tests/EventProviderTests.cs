@@ -98,5 +98,20 @@ namespace FXCore.Tests
             Assert.Empty(source.Cookies);
             Assert.Empty(calls);
         }
+
+        [Fact]
+        public void DisposeUnadvisesEveryAttachedHandler()
+        {
+            ITradeDeskEvents_Event events = Events();
+            events.OnSessionStatusChanged += Handler("h");
+            events.OnRowChanged += (table, row) => calls.Add("row");
+
+            ((IDisposable) events).Dispose();
+            Status("Connected");
+            source.Fire(sink => sink.OnRowChanged("Trades", "1"));
+
+            Assert.Empty(source.Cookies);
+            Assert.Empty(calls);
+        }
     }
 }
