@@ -7,11 +7,10 @@ namespace FXCore
     /// <summary>
     /// COM import of the component's coclass. Constructing it with new asks COM to create the
     /// object registered under this CLSID, so construction throws a COMException when the class is
-    /// not registered. TypeLibType 2 is the can-create flag. ClassInterface 0 means no class
-    /// interface is generated, so callers reach members only through the interfaces listed on the
-    /// next line.
+    /// not registered. ClassInterfaceType.None means no class interface is generated, so callers
+    /// reach members only through the interfaces listed on the next line.
     /// </summary>
-    [ComImport, Guid("031BEEDF-F0AD-4694-92E9-D7E3E35D8D40"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("031BEEDF-F0AD-4694-92E9-D7E3E35D8D40"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class TradeDeskAutClass : ITradeDeskAut, TradeDeskAut
     {
         /// <summary>
