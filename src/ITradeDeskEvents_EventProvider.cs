@@ -36,8 +36,8 @@ namespace FXCore
 			// exception. The exception leaves m_ConnectionPoint null, so the next add tries the
 			// lookup again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iidComtypesEventsGuid, out pComtypesCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint ) pComtypesCP;
-			m_aEventSinkHelpers = new ArrayList();;
+			m_ConnectionPoint = pComtypesCP;
+			m_aEventSinkHelpers = new ArrayList();
 		}
 		
 		/// <summary>
