@@ -262,8 +262,8 @@ namespace FXCore
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18f)]
         public virtual extern void CloseTrade2([In, MarshalAs(UnmanagedType.BStr)] string sTradeID, [In] int iAmount, [In] double dRate, [In, MarshalAs(UnmanagedType.BStr)] string sQuoteID, [In] int iAtMarket, [In] int iTIFType, [Out, MarshalAs(UnmanagedType.Struct)] out object sOrderID, [Out, MarshalAs(UnmanagedType.Struct)] out object sDI);
         /// <summary>
-        /// The parameters match CloseTrade plus iTIFType, which sits between iAtMarket and the out
-        /// values.
+        /// The parameters match CloseTradeAsync plus iTIFType, which sits between iAtMarket and the
+        /// out value.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(400)]
         public virtual extern void CloseTrade2Async([In, MarshalAs(UnmanagedType.BStr)] string sTradeID, [In] int iAmount, [In] double dRate, [In, MarshalAs(UnmanagedType.BStr)] string sQuoteID, [In] int iAtMarket, [In] int iTIFType, [Out, MarshalAs(UnmanagedType.Struct)] out object psRequestId);
